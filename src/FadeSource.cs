@@ -4,6 +4,7 @@ using UnityEngine;
 [Serializable]
 public partial class FadeSource : MonoBehaviour
 {
+	float init_intensity;
 	public
 	void  Start ()
 	{

@@ -4,6 +4,8 @@ using UnityEngine;
 [Serializable]
 public partial class LightFlicker : MonoBehaviour
 {
+	float init_intensity, flicker;
+	bool light_enabled;
 	public
 	void  Start ()
 	{

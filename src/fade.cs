@@ -4,6 +4,11 @@ using UnityEngine;
 [Serializable]
 public partial class Fade : MonoBehaviour
 {
+	public float fade_in_time, idle_time, fade_out_time, skip_speed;
+	public string next_scene;
+	public static float value;
+	float fade_in_time_dt, idle_time_dt, fade_out_time_dt;
+	bool skip;
 	public Fade ()
 	{
 		fade_in_time = 4;
