@@ -18,12 +18,11 @@ public partial class LightFlicker : MonoBehaviour
 		flicker -= Time.deltaTime;
 		if (flicker <= 0) {
 			if (light_enabled) {
-				GetComponent<Light> ().intensity = init_intensity;
+				GetComponent<Light> ().intensity = init_intensity / 2;
 				// Dim spells last 0.05–0.1 s, bright spells 0.2–3 s.
 				flicker = UnityEngine.Random.Range (0.05f, 0.1f);
 			} else {
-				// Flag is flipped below, so this dim branch runs when the light was on.
-				GetComponent<Light> ().intensity = init_intensity / 2;
+				GetComponent<Light> ().intensity = init_intensity;
 				flicker = UnityEngine.Random.Range (0.2f, 3f);
 			}
 			
